@@ -1,0 +1,2 @@
+#:project src/DBUtils.csproj
+DBUtils.DataBaseUtils.CompactAccessDB("", args[0]);
