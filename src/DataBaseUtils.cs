@@ -20,12 +20,12 @@ namespace DBUtils
                 Console.WriteLine("Finalizó la compactación de la base de datos");
 
                 // Delete then Move is needed because File.Move fails if the target exists; a
-                // failure between the two leaves only the ".tmp" copy, and the empty catch hides
+                // failure between the two leaves only the ".tmp" copy, and the catch rethrows
                 // it.
                 System.IO.File.Delete(mdwfilename);
                 System.IO.File.Move(mdwfilename + ".tmp", mdwfilename);
             }
-            catch (System.Exception ex) { }
+            catch (System.Exception ex) { throw; }
         }
     }
 }

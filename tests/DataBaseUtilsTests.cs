@@ -17,10 +17,9 @@ public class DataBaseUtilsTests
     }
 
     [Fact]
-    public void MissingFileIsSwallowed()
+    public void MissingFileThrows()
     {
         System.IO.File.Delete(file);
-        DBUtils.DataBaseUtils.CompactAccessDB("", file);
-        Assert.False(System.IO.File.Exists(file));
+        Assert.ThrowsAny<System.Exception>(() => DBUtils.DataBaseUtils.CompactAccessDB("", file));
     }
 }
