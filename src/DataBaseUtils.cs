@@ -25,7 +25,7 @@ namespace DBUtils
                 System.IO.File.Delete(mdwfilename);
                 System.IO.File.Move(mdwfilename + ".tmp", mdwfilename);
             }
-            catch (System.Exception ex) { throw; }
+            catch (System.Exception) { throw; }
         }
     }
 }
